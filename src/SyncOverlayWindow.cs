@@ -70,8 +70,10 @@ internal sealed class SyncOverlayWindow : Window
     public void PositionBottomRight()
     {
         var area = System.Windows.Forms.Screen.PrimaryScreen!.Bounds;
-        // For example, a screen 1920 wide gives Left = 1920 - 150 - 8 = 1762.
-        Left = area.Right - Width - 8;
-        Top = area.Bottom - Height - 8;
+        // Bounds are in pixels, so they are divided by the DPI scale to give device-independent units.
+        var dpi = VisualTreeHelper.GetDpi(this);
+        // For example, a screen 1920 wide at 100 percent gives Left = 1920 - 150 - 8 = 1762.
+        Left = area.Right / dpi.DpiScaleX - Width - 8;
+        Top = area.Bottom / dpi.DpiScaleY - Height - 8;
     }
 }
